@@ -1,0 +1,1 @@
+<%@ Application Inherits="WebScrapper1.MvcApplication" %>
